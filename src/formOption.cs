@@ -313,8 +313,10 @@ namespace Window_Manager
             }
             else if (sender.Equals(this.quicksizesAdd))
             {
-                // A cancelled add removes the new entry, so only confirmed additions stay.
+                // A cancelled add removes the new entry and its line in the list, so only
+                // confirmed additions stay.
                 items.Remove(i);
+                UpdateSelect();
                 return;
             }
             UpdateSelect();

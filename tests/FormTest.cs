@@ -1,0 +1,140 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Window_Manager.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Window_Manager.Tests
+{
+    /// <summary>
+    /// Starts each test as a first start would find it: default settings and no quick sizes.
+    /// </summary>
+    public abstract class FormTest : IDisposable
+    {
+        protected formOption form;
+
+        protected FormTest()
+        {
+            // Mono's Reset leaves the saved values in place until one of them has been read.
+            _ = Settings.Default.SnapWidth;
+            Settings.Default.Reset();
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Window_Manager", "Items.xml"));
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Opens the Options window as Program.Main does, with the settings read back from disk
+        /// as a new start reads them.
+        /// </summary>
+        protected void Start()
+        {
+            Settings.Default.Reload();
+            form = new formOption();
+            form.Show();
+        }
+
+        protected T Find<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        protected static void Press(Form target, Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { new KeyEventArgs(keys) });
+        }
+
+        protected static void ClickLink(LinkLabel link)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog once it is shown, as a user would.
+        /// </summary>
+        protected static void Answer(Action<Form> answer)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms)
+                {
+                    if (dialog.Modal && dialog.Visible)
+                    {
+                        timer.Dispose();
+                        answer(dialog);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        protected static void ClickButton(Form dialog, string text)
+        {
+            foreach (Control c in dialog.Controls)
+            {
+                if (c is Button && c.Text == text)
+                {
+                    ((Button)c).PerformClick();
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Types a path into the name box of Mono's file dialog, then clicks Open on the next
+        /// tick: clicked at once, the dialog hangs. Then answers the next dialog, if one is given.
+        /// </summary>
+        protected static void OpenFile(Form dialog, string path, Action<Form> next = null)
+        {
+            foreach (Control c in dialog.Controls)
+            {
+                if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                {
+                    c.Text = path;
+                }
+            }
+            Answer(same =>
+            {
+                ClickButton(same, "Open");
+                if (next != null)
+                {
+                    Answer(next);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Sets the colour of Mono's colour dialog, which its form holds as its owner, and clicks OK.
+        /// </summary>
+        protected static void PickColour(Form dialog, Color colour)
+        {
+            ColorDialog owner = (ColorDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            owner.Color = colour;
+            ClickButton(dialog, "OK");
+        }
+
+        protected static string MakeImage(Color colour)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            using (Bitmap image = new Bitmap(2, 2))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.Clear(colour);
+                }
+                image.Save(path, ImageFormat.Png);
+            }
+            return path;
+        }
+    }
+}
