@@ -168,15 +168,13 @@ namespace Window_Manager
             // _ShortcutLink
             // 
             this._ShortcutLink.ActiveLinkColor = System.Drawing.SystemColors.MenuText;
-            this._ShortcutLink.AutoEllipsis = true;
+            this._ShortcutLink.AutoSize = true;
             this._ShortcutLink.LinkColor = System.Drawing.SystemColors.HotTrack;
-            this._ShortcutLink.Location = new System.Drawing.Point(148, 153);
+            this._ShortcutLink.Location = new System.Drawing.Point(163, 153);
             this._ShortcutLink.Name = "_ShortcutLink";
-            this._ShortcutLink.Size = new System.Drawing.Size(100, 16);
             this._ShortcutLink.TabIndex = 9;
             this._ShortcutLink.TabStop = true;
             this._ShortcutLink.Text = "(Ctrl) + ...";
-            this._ShortcutLink.TextAlign = System.Drawing.ContentAlignment.TopRight;
             this._ShortcutLink.VisitedLinkColor = System.Drawing.SystemColors.HotTrack;
             this._ShortcutLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ShortcutLink);
             // 

@@ -20,9 +20,17 @@ namespace Window_Manager.Tests
 
         protected FormTest()
         {
-            // Mono's Reset leaves the saved values in place until one of them has been read.
-            _ = Settings.Default.SnapWidth;
-            Settings.Default.Reset();
+            // Mono keeps the settings of this test assembly in a folder named after it, under a
+            // folder named after its company.
+            string settings = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string company in Directory.Exists(settings) ? Directory.GetDirectories(settings) : new string[0])
+            {
+                foreach (string folder in Directory.GetDirectories(company, "Window_Manager.Tests_*"))
+                {
+                    Directory.Delete(folder, true);
+                }
+            }
+            Settings.Default.Reload();
             File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Window_Manager", "Items.xml"));
         }
 

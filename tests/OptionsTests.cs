@@ -32,7 +32,7 @@ namespace Window_Manager.Tests
         }
 
         [Fact]
-        public void SaveKeepsTheSnapGridSize()
+        public void SaveKeepsTheSettingsForTheNextStart()
         {
             Start();
             Find<NumericUpDown>("snapWidth").Value = 40;
@@ -42,6 +42,7 @@ namespace Window_Manager.Tests
             Start();
             Assert.Equal(40, Find<NumericUpDown>("snapWidth").Value);
             Assert.Equal(55, Find<NumericUpDown>("snapHeight").Value);
+            Assert.Equal(Color.Black.ToArgb(), Find<Button>("appearanceView").BackColor.ToArgb());
         }
 
         [Fact]
