@@ -99,8 +99,8 @@ namespace Window_Manager.Tests
         }
 
         /// <summary>
-        /// Types a path into the name box of Mono's file dialog, then clicks Open on the next
-        /// tick: clicked at once, the dialog hangs. Then answers the next dialog, if one is given.
+        /// Types a path into the name box of Mono's file dialog, clicks Open, then answers the
+        /// next dialog, if one is given.
         /// </summary>
         protected static void OpenFile(Form dialog, string path, Action<Form> next = null)
         {
@@ -111,14 +111,11 @@ namespace Window_Manager.Tests
                     c.Text = path;
                 }
             }
-            Answer(same =>
+            ClickButton(dialog, "Open");
+            if (next != null)
             {
-                ClickButton(same, "Open");
-                if (next != null)
-                {
-                    Answer(next);
-                }
-            });
+                Answer(next);
+            }
         }
 
         /// <summary>
@@ -131,9 +128,20 @@ namespace Window_Manager.Tests
             ClickButton(dialog, "OK");
         }
 
+        /// <summary>
+        /// The files that the tests pick. Mono's file dialog makes thumbnails of the image files
+        /// in its folder on a thread that can deadlock with Open, so they have no image extension.
+        /// </summary>
+        protected static string TestFile(string name)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "window-manager-tests", "files");
+            Directory.CreateDirectory(folder);
+            return Path.Combine(folder, name);
+        }
+
         protected static string MakeImage(Color colour)
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            string path = TestFile(Guid.NewGuid() + ".image");
             using (Bitmap image = new Bitmap(2, 2))
             {
                 using (Graphics g = Graphics.FromImage(image))

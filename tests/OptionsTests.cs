@@ -134,7 +134,7 @@ namespace Window_Manager.Tests
         public void FileThatIsNoImageIsRefused()
         {
             Start();
-            string text = Path.Combine(Path.GetTempPath(), "no-image.png");
+            string text = TestFile("no-image.txt");
             File.WriteAllText(text, "no image");
             // The refusal checks the colour button, which unchecks the image button and so opens
             // the picker once more; cancelling it leaves colour mode.
