@@ -17,7 +17,7 @@ namespace Window_Manager
 
         private static readonly XmlSerializer serializer = new XmlSerializer(typeof(List<Items>));
 
-        private static string FileName
+        internal static string FileName
         {
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Window_Manager", "Items.xml"); }
         }

@@ -31,7 +31,7 @@ namespace Window_Manager.Tests
                 }
             }
             Settings.Default.Reload();
-            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Window_Manager", "Items.xml"));
+            File.Delete(ItemGroup.FileName);
         }
 
         public void Dispose()
