@@ -30,8 +30,8 @@ namespace Window_Manager
             this.shortcutMainLink.Text = "(Ctrl) + " + Window_Manager.KeyConverter.KeyToString(Window_Manager.Properties.Settings.Default.KeyMain1);
             this.shortcutSnapLink.Text = "(Ctrl) + " + Window_Manager.KeyConverter.KeyToString(Window_Manager.Properties.Settings.Default.KeySnap1);
             // Both radio buttons start unchecked, so checking either one raises
-            // appearanceCheckChanged. In image mode with no stored path, this opens the file
-            // picker while the form is being built.
+            // appearanceCheckChanged. In image mode with no stored path, or one that cannot be
+            // loaded, this opens the file picker while the form is being built.
             if (Window_Manager.Properties.Settings.Default.appearanceUseColour)
             {
                 this.appearanceColour.Checked = true;
@@ -118,20 +118,31 @@ namespace Window_Manager
         
         private void appearanceCheckChanged(object sender, EventArgs e)
         {
-            // Branches on which radio button raised the event, not on its Checked state.
-            // CheckedChanged fires for the button being cleared as well as the one being set, so
-            // one switch can run both branches.
+            // Branches on which radio button raised the event. CheckedChanged fires for the
+            // button being cleared as well as the one being set; the image branch runs only while
+            // the image button is checked, so leaving image mode opens no picker.
             if (sender.Equals(this.appearanceColour))
             {
                 this.appearanceView.BackgroundImage = null;
                 this.appearanceView.BackColor = Window_Manager.Properties.Settings.Default.appearanceColour;
                 Window_Manager.Properties.Settings.Default.appearanceUseColour = true;
             }
-            else
+            else if (this.appearanceImage.Checked)
             {
                 if (Window_Manager.Properties.Settings.Default.appearanceImage != String.Empty)
                 {
-                    this.appearanceView.BackgroundImage = Image.FromFile(Window_Manager.Properties.Settings.Default.appearanceImage);
+                    try
+                    {
+                        this.appearanceView.BackgroundImage = Image.FromFile(Window_Manager.Properties.Settings.Default.appearanceImage);
+                    }
+                    catch (Exception)
+                    {
+                        // A stored image that was moved, deleted or cannot be read counts as none:
+                        // the picker opens, as it does with no stored path.
+                        Window_Manager.Properties.Settings.Default.appearanceImage = String.Empty;
+                        appearanceCheckChanged(this.appearanceImage, null);
+                        return;
+                    }
                 }
                 else
                 {
@@ -210,10 +221,7 @@ namespace Window_Manager
                     try
                     {
                         this.appearanceView.BackgroundImage = Image.FromFile(dlg.FileName);
-                        // The path is stored only after the first load succeeds, so a file that
-                        // cannot be read as an image leaves the previous path in place.
-                        Window_Manager.Properties.Settings.Default.appearanceImage = dlg.FileName;
-                        if (IsLight(Image.FromFile(Window_Manager.Properties.Settings.Default.appearanceImage)))
+                        if (IsLight(this.appearanceView.BackgroundImage))
                         {
                             Window_Manager.Properties.Settings.Default.appearanceColourHighlight = Color.White;
                         }
@@ -221,6 +229,9 @@ namespace Window_Manager
                         {
                             Window_Manager.Properties.Settings.Default.appearanceColourHighlight = Color.Black;
                         }
+                        // The path is stored only after the image is loaded and measured, so a file
+                        // that fails either leaves the previous path in place.
+                        Window_Manager.Properties.Settings.Default.appearanceImage = dlg.FileName;
                         return true;
                     }
                     catch (Exception)
@@ -317,8 +328,10 @@ namespace Window_Manager
                 // confirmed additions stay.
                 items.Remove(i);
                 UpdateSelect();
+                dlg.Dispose();
                 return;
             }
+            dlg.Dispose();
             UpdateSelect();
             // Reselects the edited entry, because UpdateSelect moved the selection to the first
             // one.
@@ -333,8 +346,12 @@ namespace Window_Manager
                 return;
             }
             items.Remove(i);
-            this.quicksizesList.SelectedIndex = (i - 1);
             UpdateSelect();
+            // Selects the previous entry; removing the first leaves the first selected.
+            if (i != 0)
+            {
+                this.quicksizesList.SelectedIndex = (i - 1);
+            }
         }
         
         private void quicksizesUp_Click(object sender, EventArgs e)

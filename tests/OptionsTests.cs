@@ -32,6 +32,22 @@ namespace Window_Manager.Tests
         }
 
         [Fact]
+        public void StartWithAMovedImageOpensThePicker()
+        {
+            string moved = MakeImage(Color.Black);
+            Settings.Default.appearanceUseColour = false;
+            Settings.Default.appearanceImage = moved;
+            Settings.Default.Save();
+            File.Delete(moved);
+            string chosen = MakeImage(Color.White);
+            Answer(dialog => OpenFile(dialog, chosen));
+            Start();
+            Assert.True(Find<RadioButton>("appearanceImage").Checked);
+            Assert.NotNull(Find<Button>("appearanceView").BackgroundImage);
+            Assert.Equal(chosen, Settings.Default.appearanceImage);
+        }
+
+        [Fact]
         public void SaveKeepsTheSettingsForTheNextStart()
         {
             Start();
@@ -136,9 +152,7 @@ namespace Window_Manager.Tests
             Start();
             string text = TestFile("no-image.txt");
             File.WriteAllText(text, "no image");
-            // The refusal checks the colour button, which unchecks the image button and so opens
-            // the picker once more; cancelling it leaves colour mode.
-            Answer(dialog => OpenFile(dialog, text, again => ClickButton(again, "Cancel")));
+            Answer(dialog => OpenFile(dialog, text));
             Find<RadioButton>("appearanceImage").PerformClick();
             Assert.True(Find<RadioButton>("appearanceColour").Checked);
             Assert.Equal(string.Empty, Settings.Default.appearanceImage);
