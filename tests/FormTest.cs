@@ -99,10 +99,9 @@ namespace Window_Manager.Tests
         }
 
         /// <summary>
-        /// Types a path into the name box of Mono's file dialog, clicks Open, then answers the
-        /// next dialog, if one is given.
+        /// Types a path into the name box of Mono's file dialog and clicks Open.
         /// </summary>
-        protected static void OpenFile(Form dialog, string path, Action<Form> next = null)
+        protected static void OpenFile(Form dialog, string path)
         {
             foreach (Control c in dialog.Controls)
             {
@@ -112,10 +111,6 @@ namespace Window_Manager.Tests
                 }
             }
             ClickButton(dialog, "Open");
-            if (next != null)
-            {
-                Answer(next);
-            }
         }
 
         /// <summary>
