@@ -221,7 +221,7 @@ namespace Window_Manager
                     try
                     {
                         this.appearanceView.BackgroundImage = Image.FromFile(dlg.FileName);
-                        if (IsLight(this.appearanceView.BackgroundImage))
+                        if (IsDark(this.appearanceView.BackgroundImage))
                         {
                             Window_Manager.Properties.Settings.Default.appearanceColourHighlight = Color.White;
                         }
@@ -247,7 +247,7 @@ namespace Window_Manager
         /// callers give dark images a white highlight, as the colour rule does. A 2x1 image with
         /// one black and one white pixel averages 127.5 and returns true.
         /// </summary>
-        private bool IsLight(Image img)
+        private bool IsDark(Image img)
         {
             double luminance = 0;
             for (int i = 0; i < img.Width; i++)
